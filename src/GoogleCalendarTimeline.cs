@@ -1,10 +1,11 @@
 using System;
 using Finkit.ManicTime.Common;
 using Finkit.ManicTime.Plugins.Timelines;
-using GoogleCalendarProvider;
 
 namespace ClientPlugins.Timelines.GoogleCalendar
 {
+    using GoogleCalendarProvider;
+
     /// <summary>
     /// Timeline that keeps its Google Calendar settings, group colour and calendars to show, as
     /// timeline properties.
